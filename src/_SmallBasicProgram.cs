@@ -1,4 +1,8 @@
 internal sealed class _SmallBasicProgram {
+    static void Main() {
+        _Main();
+    }
+
     internal static void _Main() {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         Microsoft.SmallBasic.Library.TextWindow.BackgroundColor = (Microsoft.SmallBasic.Library.Primitive)"White";
